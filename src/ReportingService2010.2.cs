@@ -3,6 +3,34 @@ namespace SSRSExtractor.ssrsWebService {
     
     public partial class ReportingService2010 : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
+        private RemoveAllModelItemPoliciesCompletedEventHandler bn;
+        private CreateScheduleCompletedEventHandler bo;
+        private DeleteScheduleCompletedEventHandler bp;
+        private ListSchedulesCompletedEventHandler bq;
+        private GetSchedulePropertiesCompletedEventHandler br;
+        private ListScheduleStatesCompletedEventHandler bs;
+        private PauseScheduleCompletedEventHandler bt;
+        private ResumeScheduleCompletedEventHandler bu;
+        private SetSchedulePropertiesCompletedEventHandler bv;
+        private ListScheduledItemsCompletedEventHandler bw;
+        private SetItemParametersCompletedEventHandler bx;
+        private GetItemParametersCompletedEventHandler bz;
+        private ListParameterTypesCompletedEventHandler ca;
+        private ListParameterStatesCompletedEventHandler cb;
+        private CreateReportEditSessionCompletedEventHandler cc;
+        private CreateLinkedItemCompletedEventHandler cd;
+        private SetItemLinkCompletedEventHandler ce;
+        private GetItemLinkCompletedEventHandler cf;
+        private ListExecutionSettingsCompletedEventHandler cg;
+        private SetExecutionOptionsCompletedEventHandler ch;
+        private GetExecutionOptionsCompletedEventHandler ci;
+        private UpdateItemExecutionSnapshotCompletedEventHandler cj;
+        private SetCacheOptionsCompletedEventHandler ck;
+        private GetCacheOptionsCompletedEventHandler cl;
+        private FlushCacheCompletedEventHandler cm;
+        private CreateItemHistorySnapshotCompletedEventHandler cn;
+        private DeleteItemHistorySnapshotCompletedEventHandler co;
+
         /// <summary>
         /// Lock-free add/remove for a delegate-typed backing field, so callers on different threads
         /// can subscribe and unsubscribe without losing each other's handlers. T must be a delegate
@@ -177,4 +205,58 @@ namespace SSRSExtractor.ssrsWebService {
             remove { UpdateCompletedHandler(ref co, value, false); }
         }
     }
+
+    public delegate void RemoveAllModelItemPoliciesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    public delegate void CreateScheduleCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    public delegate void DeleteScheduleCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    public delegate void ListSchedulesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    public delegate void GetSchedulePropertiesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    public delegate void ListScheduleStatesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    public delegate void PauseScheduleCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    public delegate void ResumeScheduleCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    public delegate void SetSchedulePropertiesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    public delegate void ListScheduledItemsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    public delegate void SetItemParametersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    public delegate void GetItemParametersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    public delegate void ListParameterTypesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    public delegate void ListParameterStatesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    public delegate void CreateReportEditSessionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    public delegate void CreateLinkedItemCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    public delegate void SetItemLinkCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    public delegate void GetItemLinkCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    public delegate void ListExecutionSettingsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    public delegate void SetExecutionOptionsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    public delegate void GetExecutionOptionsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    public delegate void UpdateItemExecutionSnapshotCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    public delegate void SetCacheOptionsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    public delegate void GetCacheOptionsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    public delegate void FlushCacheCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    public delegate void CreateItemHistorySnapshotCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+    public delegate void DeleteItemHistorySnapshotCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 }

@@ -6,15 +6,35 @@ namespace SSRSExtractor.ssrsWebService {
 
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17929")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ReportingService2010Soap", Namespace="http://schemas.microsoft.com/sqlserver/reporting/2010/03/01/ReportServer")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ExpirationDefinition))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DataSourceDefinitionOrReference))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(RecurrencePattern))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ScheduleDefinitionOrReference))]
     public partial class ReportingService2010 : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        private SetItemHistoryLimitCompletedEventHandler cp;
+        private GetItemHistoryLimitCompletedEventHandler cq;
+        private SetItemHistoryOptionsCompletedEventHandler cr;
+        private GetItemHistoryOptionsCompletedEventHandler cs;
+        private GetReportServerConfigInfoCompletedEventHandler ct;
+        private IsSSLRequiredCompletedEventHandler cu;
+        private SetSystemPropertiesCompletedEventHandler cv;
+        private GetSystemPropertiesCompletedEventHandler cw;
+        private SetSystemPoliciesCompletedEventHandler cx;
+        private GetSystemPoliciesCompletedEventHandler cy;
+        private ListExtensionsCompletedEventHandler cz;
+        private ListExtensionTypesCompletedEventHandler da;
+        private ListEventsCompletedEventHandler db;
+        private FireEventCompletedEventHandler dc;
+        private ListJobsCompletedEventHandler dd;
+        private ListJobTypesCompletedEventHandler de;
+        private ListJobActionsCompletedEventHandler df;
+        private ListJobStatesCompletedEventHandler dg;
+        private CancelJobCompletedEventHandler dh;
+        private CreateCacheRefreshPlanCompletedEventHandler di;
+        private SetCacheRefreshPlanPropertiesCompletedEventHandler dj;
+        private GetCacheRefreshPlanPropertiesCompletedEventHandler dk;
+        private DeleteCacheRefreshPlanCompletedEventHandler dl;
+        private ListCacheRefreshPlansCompletedEventHandler dm;
+        private LogonUserCompletedEventHandler dn;
+        private LogoffCompletedEventHandler dp;
+        private GetPermissionsCompletedEventHandler dq;
         
         /// <remarks/>
         public event SetItemHistoryLimitCompletedEventHandler SetItemHistoryLimitCompleted {
@@ -286,4 +306,85 @@ namespace SSRSExtractor.ssrsWebService {
             }
         }
     }
+    
+    /// <remarks/>
+    public delegate void SetItemHistoryLimitCompletedEventHandler(object sender, AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetItemHistoryLimitCompletedEventHandler(object sender, AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void SetItemHistoryOptionsCompletedEventHandler(object sender, AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetItemHistoryOptionsCompletedEventHandler(object sender, AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetReportServerConfigInfoCompletedEventHandler(object sender, AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void IsSSLRequiredCompletedEventHandler(object sender, AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void SetSystemPropertiesCompletedEventHandler(object sender, AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetSystemPropertiesCompletedEventHandler(object sender, AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void SetSystemPoliciesCompletedEventHandler(object sender, AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetSystemPoliciesCompletedEventHandler(object sender, AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void ListExtensionsCompletedEventHandler(object sender, AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void ListExtensionTypesCompletedEventHandler(object sender, AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void ListEventsCompletedEventHandler(object sender, AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void FireEventCompletedEventHandler(object sender, AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void ListJobsCompletedEventHandler(object sender, AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void ListJobTypesCompletedEventHandler(object sender, AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void ListJobActionsCompletedEventHandler(object sender, AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void ListJobStatesCompletedEventHandler(object sender, AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void CancelJobCompletedEventHandler(object sender, AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void CreateCacheRefreshPlanCompletedEventHandler(object sender, AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void SetCacheRefreshPlanPropertiesCompletedEventHandler(object sender, AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetCacheRefreshPlanPropertiesCompletedEventHandler(object sender, AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void DeleteCacheRefreshPlanCompletedEventHandler(object sender, AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void ListCacheRefreshPlansCompletedEventHandler(object sender, AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void LogonUserCompletedEventHandler(object sender, AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void LogoffCompletedEventHandler(object sender, AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetPermissionsCompletedEventHandler(object sender, AsyncCompletedEventArgs e);
 }
