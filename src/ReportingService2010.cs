@@ -63,599 +63,599 @@ namespace SSRSExtractor.ssrsWebService {
         
         public event ListParentsCompletedEventHandler ListParentsCompleted {
             add {
-                ListParentsCompletedEventHandler h2 = this.ListParentsCompletedEvent;
-                ListParentsCompletedEventHandler h1;
+                ListParentsCompletedEventHandler current = this.ListParentsCompletedEvent;
+                ListParentsCompletedEventHandler previous;
                 do {
-                    h1 = h2;
-                    ListParentsCompletedEventHandler h3 = ((ListParentsCompletedEventHandler)(System.Delegate.Combine(h1, value)));
-                    h2 = System.Threading.Interlocked.CompareExchange(ref this.ListParentsCompletedEvent, h3, h1);
+                    previous = current;
+                    ListParentsCompletedEventHandler updated = ((ListParentsCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ListParentsCompletedEvent, updated, previous);
                 }
-                while ((h2 != h1));
+                while ((current != previous));
             }
             remove {
-                ListParentsCompletedEventHandler h2 = this.ListParentsCompletedEvent;
-                ListParentsCompletedEventHandler h1;
+                ListParentsCompletedEventHandler current = this.ListParentsCompletedEvent;
+                ListParentsCompletedEventHandler previous;
                 do {
-                    h1 = h2;
-                    ListParentsCompletedEventHandler h3 = ((ListParentsCompletedEventHandler)(System.Delegate.Remove(h1, value)));
-                    h2 = System.Threading.Interlocked.CompareExchange(ref this.ListParentsCompletedEvent, h3, h1);
+                    previous = current;
+                    ListParentsCompletedEventHandler updated = ((ListParentsCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ListParentsCompletedEvent, updated, previous);
                 }
-                while ((h2 != h1));
+                while ((current != previous));
             }
         }
         
         public event CreateFolderCompletedEventHandler CreateFolderCompleted {
             add {
-                CreateFolderCompletedEventHandler h2 = this.CreateFolderCompletedEvent;
-                CreateFolderCompletedEventHandler h1;
+                CreateFolderCompletedEventHandler current = this.CreateFolderCompletedEvent;
+                CreateFolderCompletedEventHandler previous;
                 do {
-                    h1 = h2;
-                    CreateFolderCompletedEventHandler h3 = ((CreateFolderCompletedEventHandler)(System.Delegate.Combine(h1, value)));
-                    h2 = System.Threading.Interlocked.CompareExchange(ref this.CreateFolderCompletedEvent, h3, h1);
+                    previous = current;
+                    CreateFolderCompletedEventHandler updated = ((CreateFolderCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.CreateFolderCompletedEvent, updated, previous);
                 }
-                while ((h2 != h1));
+                while ((current != previous));
             }
             remove {
-                CreateFolderCompletedEventHandler h2 = this.CreateFolderCompletedEvent;
-                CreateFolderCompletedEventHandler h1;
+                CreateFolderCompletedEventHandler current = this.CreateFolderCompletedEvent;
+                CreateFolderCompletedEventHandler previous;
                 do {
-                    h1 = h2;
-                    CreateFolderCompletedEventHandler h3 = ((CreateFolderCompletedEventHandler)(System.Delegate.Remove(h1, value)));
-                    h2 = System.Threading.Interlocked.CompareExchange(ref this.CreateFolderCompletedEvent, h3, h1);
+                    previous = current;
+                    CreateFolderCompletedEventHandler updated = ((CreateFolderCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.CreateFolderCompletedEvent, updated, previous);
                 }
-                while ((h2 != h1));
+                while ((current != previous));
             }
         }
         
         public event SetPropertiesCompletedEventHandler SetPropertiesCompleted {
             add {
-                SetPropertiesCompletedEventHandler h2 = this.SetPropertiesCompletedEvent;
-                SetPropertiesCompletedEventHandler h1;
+                SetPropertiesCompletedEventHandler current = this.SetPropertiesCompletedEvent;
+                SetPropertiesCompletedEventHandler previous;
                 do {
-                    h1 = h2;
-                    SetPropertiesCompletedEventHandler h3 = ((SetPropertiesCompletedEventHandler)(System.Delegate.Combine(h1, value)));
-                    h2 = System.Threading.Interlocked.CompareExchange(ref this.SetPropertiesCompletedEvent, h3, h1);
+                    previous = current;
+                    SetPropertiesCompletedEventHandler updated = ((SetPropertiesCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SetPropertiesCompletedEvent, updated, previous);
                 }
-                while ((h2 != h1));
+                while ((current != previous));
             }
             remove {
-                SetPropertiesCompletedEventHandler h2 = this.SetPropertiesCompletedEvent;
-                SetPropertiesCompletedEventHandler h1;
+                SetPropertiesCompletedEventHandler current = this.SetPropertiesCompletedEvent;
+                SetPropertiesCompletedEventHandler previous;
                 do {
-                    h1 = h2;
-                    SetPropertiesCompletedEventHandler h3 = ((SetPropertiesCompletedEventHandler)(System.Delegate.Remove(h1, value)));
-                    h2 = System.Threading.Interlocked.CompareExchange(ref this.SetPropertiesCompletedEvent, h3, h1);
+                    previous = current;
+                    SetPropertiesCompletedEventHandler updated = ((SetPropertiesCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SetPropertiesCompletedEvent, updated, previous);
                 }
-                while ((h2 != h1));
+                while ((current != previous));
             }
         }
         
         public event GetPropertiesCompletedEventHandler GetPropertiesCompleted {
             add {
-                GetPropertiesCompletedEventHandler h2 = this.GetPropertiesCompletedEvent;
-                GetPropertiesCompletedEventHandler h1;
+                GetPropertiesCompletedEventHandler current = this.GetPropertiesCompletedEvent;
+                GetPropertiesCompletedEventHandler previous;
                 do {
-                    h1 = h2;
-                    GetPropertiesCompletedEventHandler h3 = ((GetPropertiesCompletedEventHandler)(System.Delegate.Combine(h1, value)));
-                    h2 = System.Threading.Interlocked.CompareExchange(ref this.GetPropertiesCompletedEvent, h3, h1);
+                    previous = current;
+                    GetPropertiesCompletedEventHandler updated = ((GetPropertiesCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetPropertiesCompletedEvent, updated, previous);
                 }
-                while ((h2 != h1));
+                while ((current != previous));
             }
             remove {
-                GetPropertiesCompletedEventHandler h2 = this.GetPropertiesCompletedEvent;
-                GetPropertiesCompletedEventHandler h1;
+                GetPropertiesCompletedEventHandler current = this.GetPropertiesCompletedEvent;
+                GetPropertiesCompletedEventHandler previous;
                 do {
-                    h1 = h2;
-                    GetPropertiesCompletedEventHandler h3 = ((GetPropertiesCompletedEventHandler)(System.Delegate.Remove(h1, value)));
-                    h2 = System.Threading.Interlocked.CompareExchange(ref this.GetPropertiesCompletedEvent, h3, h1);
+                    previous = current;
+                    GetPropertiesCompletedEventHandler updated = ((GetPropertiesCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetPropertiesCompletedEvent, updated, previous);
                 }
-                while ((h2 != h1));
+                while ((current != previous));
             }
         }
         
         public event SetItemReferencesCompletedEventHandler SetItemReferencesCompleted {
             add {
-                SetItemReferencesCompletedEventHandler h2 = this.SetItemReferencesCompletedEvent;
-                SetItemReferencesCompletedEventHandler h1;
+                SetItemReferencesCompletedEventHandler current = this.SetItemReferencesCompletedEvent;
+                SetItemReferencesCompletedEventHandler previous;
                 do {
-                    h1 = h2;
-                    SetItemReferencesCompletedEventHandler h3 = ((SetItemReferencesCompletedEventHandler)(System.Delegate.Combine(h1, value)));
-                    h2 = System.Threading.Interlocked.CompareExchange(ref this.SetItemReferencesCompletedEvent, h3, h1);
+                    previous = current;
+                    SetItemReferencesCompletedEventHandler updated = ((SetItemReferencesCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SetItemReferencesCompletedEvent, updated, previous);
                 }
-                while ((h2 != h1));
+                while ((current != previous));
             }
             remove {
-                SetItemReferencesCompletedEventHandler h2 = this.SetItemReferencesCompletedEvent;
-                SetItemReferencesCompletedEventHandler h1;
+                SetItemReferencesCompletedEventHandler current = this.SetItemReferencesCompletedEvent;
+                SetItemReferencesCompletedEventHandler previous;
                 do {
-                    h1 = h2;
-                    SetItemReferencesCompletedEventHandler h3 = ((SetItemReferencesCompletedEventHandler)(System.Delegate.Remove(h1, value)));
-                    h2 = System.Threading.Interlocked.CompareExchange(ref this.SetItemReferencesCompletedEvent, h3, h1);
+                    previous = current;
+                    SetItemReferencesCompletedEventHandler updated = ((SetItemReferencesCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SetItemReferencesCompletedEvent, updated, previous);
                 }
-                while ((h2 != h1));
+                while ((current != previous));
             }
         }
         
         public event GetItemReferencesCompletedEventHandler GetItemReferencesCompleted {
             add {
-                GetItemReferencesCompletedEventHandler h2 = this.GetItemReferencesCompletedEvent;
-                GetItemReferencesCompletedEventHandler h1;
+                GetItemReferencesCompletedEventHandler current = this.GetItemReferencesCompletedEvent;
+                GetItemReferencesCompletedEventHandler previous;
                 do {
-                    h1 = h2;
-                    GetItemReferencesCompletedEventHandler h3 = ((GetItemReferencesCompletedEventHandler)(System.Delegate.Combine(h1, value)));
-                    h2 = System.Threading.Interlocked.CompareExchange(ref this.GetItemReferencesCompletedEvent, h3, h1);
+                    previous = current;
+                    GetItemReferencesCompletedEventHandler updated = ((GetItemReferencesCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetItemReferencesCompletedEvent, updated, previous);
                 }
-                while ((h2 != h1));
+                while ((current != previous));
             }
             remove {
-                GetItemReferencesCompletedEventHandler h2 = this.GetItemReferencesCompletedEvent;
-                GetItemReferencesCompletedEventHandler h1;
+                GetItemReferencesCompletedEventHandler current = this.GetItemReferencesCompletedEvent;
+                GetItemReferencesCompletedEventHandler previous;
                 do {
-                    h1 = h2;
-                    GetItemReferencesCompletedEventHandler h3 = ((GetItemReferencesCompletedEventHandler)(System.Delegate.Remove(h1, value)));
-                    h2 = System.Threading.Interlocked.CompareExchange(ref this.GetItemReferencesCompletedEvent, h3, h1);
+                    previous = current;
+                    GetItemReferencesCompletedEventHandler updated = ((GetItemReferencesCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetItemReferencesCompletedEvent, updated, previous);
                 }
-                while ((h2 != h1));
+                while ((current != previous));
             }
         }
         
         public event ListItemTypesCompletedEventHandler ListItemTypesCompleted {
             add {
-                ListItemTypesCompletedEventHandler h2 = this.ListItemTypesCompletedEvent;
-                ListItemTypesCompletedEventHandler h1;
+                ListItemTypesCompletedEventHandler current = this.ListItemTypesCompletedEvent;
+                ListItemTypesCompletedEventHandler previous;
                 do {
-                    h1 = h2;
-                    ListItemTypesCompletedEventHandler h3 = ((ListItemTypesCompletedEventHandler)(System.Delegate.Combine(h1, value)));
-                    h2 = System.Threading.Interlocked.CompareExchange(ref this.ListItemTypesCompletedEvent, h3, h1);
+                    previous = current;
+                    ListItemTypesCompletedEventHandler updated = ((ListItemTypesCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ListItemTypesCompletedEvent, updated, previous);
                 }
-                while ((h2 != h1));
+                while ((current != previous));
             }
             remove {
-                ListItemTypesCompletedEventHandler h2 = this.ListItemTypesCompletedEvent;
-                ListItemTypesCompletedEventHandler h1;
+                ListItemTypesCompletedEventHandler current = this.ListItemTypesCompletedEvent;
+                ListItemTypesCompletedEventHandler previous;
                 do {
-                    h1 = h2;
-                    ListItemTypesCompletedEventHandler h3 = ((ListItemTypesCompletedEventHandler)(System.Delegate.Remove(h1, value)));
-                    h2 = System.Threading.Interlocked.CompareExchange(ref this.ListItemTypesCompletedEvent, h3, h1);
+                    previous = current;
+                    ListItemTypesCompletedEventHandler updated = ((ListItemTypesCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ListItemTypesCompletedEvent, updated, previous);
                 }
-                while ((h2 != h1));
+                while ((current != previous));
             }
         }
         
         public event SetSubscriptionPropertiesCompletedEventHandler SetSubscriptionPropertiesCompleted {
             add {
-                SetSubscriptionPropertiesCompletedEventHandler h2 = this.SetSubscriptionPropertiesCompletedEvent;
-                SetSubscriptionPropertiesCompletedEventHandler h1;
+                SetSubscriptionPropertiesCompletedEventHandler current = this.SetSubscriptionPropertiesCompletedEvent;
+                SetSubscriptionPropertiesCompletedEventHandler previous;
                 do {
-                    h1 = h2;
-                    SetSubscriptionPropertiesCompletedEventHandler h3 = ((SetSubscriptionPropertiesCompletedEventHandler)(System.Delegate.Combine(h1, value)));
-                    h2 = System.Threading.Interlocked.CompareExchange(ref this.SetSubscriptionPropertiesCompletedEvent, h3, h1);
+                    previous = current;
+                    SetSubscriptionPropertiesCompletedEventHandler updated = ((SetSubscriptionPropertiesCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SetSubscriptionPropertiesCompletedEvent, updated, previous);
                 }
-                while ((h2 != h1));
+                while ((current != previous));
             }
             remove {
-                SetSubscriptionPropertiesCompletedEventHandler h2 = this.SetSubscriptionPropertiesCompletedEvent;
-                SetSubscriptionPropertiesCompletedEventHandler h1;
+                SetSubscriptionPropertiesCompletedEventHandler current = this.SetSubscriptionPropertiesCompletedEvent;
+                SetSubscriptionPropertiesCompletedEventHandler previous;
                 do {
-                    h1 = h2;
-                    SetSubscriptionPropertiesCompletedEventHandler h3 = ((SetSubscriptionPropertiesCompletedEventHandler)(System.Delegate.Remove(h1, value)));
-                    h2 = System.Threading.Interlocked.CompareExchange(ref this.SetSubscriptionPropertiesCompletedEvent, h3, h1);
+                    previous = current;
+                    SetSubscriptionPropertiesCompletedEventHandler updated = ((SetSubscriptionPropertiesCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SetSubscriptionPropertiesCompletedEvent, updated, previous);
                 }
-                while ((h2 != h1));
+                while ((current != previous));
             }
         }
         
         public event GetSubscriptionPropertiesCompletedEventHandler GetSubscriptionPropertiesCompleted {
             add {
-                GetSubscriptionPropertiesCompletedEventHandler h2 = this.GetSubscriptionPropertiesCompletedEvent;
-                GetSubscriptionPropertiesCompletedEventHandler h1;
+                GetSubscriptionPropertiesCompletedEventHandler current = this.GetSubscriptionPropertiesCompletedEvent;
+                GetSubscriptionPropertiesCompletedEventHandler previous;
                 do {
-                    h1 = h2;
-                    GetSubscriptionPropertiesCompletedEventHandler h3 = ((GetSubscriptionPropertiesCompletedEventHandler)(System.Delegate.Combine(h1, value)));
-                    h2 = System.Threading.Interlocked.CompareExchange(ref this.GetSubscriptionPropertiesCompletedEvent, h3, h1);
+                    previous = current;
+                    GetSubscriptionPropertiesCompletedEventHandler updated = ((GetSubscriptionPropertiesCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetSubscriptionPropertiesCompletedEvent, updated, previous);
                 }
-                while ((h2 != h1));
+                while ((current != previous));
             }
             remove {
-                GetSubscriptionPropertiesCompletedEventHandler h2 = this.GetSubscriptionPropertiesCompletedEvent;
-                GetSubscriptionPropertiesCompletedEventHandler h1;
+                GetSubscriptionPropertiesCompletedEventHandler current = this.GetSubscriptionPropertiesCompletedEvent;
+                GetSubscriptionPropertiesCompletedEventHandler previous;
                 do {
-                    h1 = h2;
-                    GetSubscriptionPropertiesCompletedEventHandler h3 = ((GetSubscriptionPropertiesCompletedEventHandler)(System.Delegate.Remove(h1, value)));
-                    h2 = System.Threading.Interlocked.CompareExchange(ref this.GetSubscriptionPropertiesCompletedEvent, h3, h1);
+                    previous = current;
+                    GetSubscriptionPropertiesCompletedEventHandler updated = ((GetSubscriptionPropertiesCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetSubscriptionPropertiesCompletedEvent, updated, previous);
                 }
-                while ((h2 != h1));
+                while ((current != previous));
             }
         }
         
         public event SetDataDrivenSubscriptionPropertiesCompletedEventHandler SetDataDrivenSubscriptionPropertiesCompleted {
             add {
-                SetDataDrivenSubscriptionPropertiesCompletedEventHandler h2 = this.SetDataDrivenSubscriptionPropertiesCompletedEvent;
-                SetDataDrivenSubscriptionPropertiesCompletedEventHandler h1;
+                SetDataDrivenSubscriptionPropertiesCompletedEventHandler current = this.SetDataDrivenSubscriptionPropertiesCompletedEvent;
+                SetDataDrivenSubscriptionPropertiesCompletedEventHandler previous;
                 do {
-                    h1 = h2;
-                    SetDataDrivenSubscriptionPropertiesCompletedEventHandler h3 = ((SetDataDrivenSubscriptionPropertiesCompletedEventHandler)(System.Delegate.Combine(h1, value)));
-                    h2 = System.Threading.Interlocked.CompareExchange(ref this.SetDataDrivenSubscriptionPropertiesCompletedEvent, h3, h1);
+                    previous = current;
+                    SetDataDrivenSubscriptionPropertiesCompletedEventHandler updated = ((SetDataDrivenSubscriptionPropertiesCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SetDataDrivenSubscriptionPropertiesCompletedEvent, updated, previous);
                 }
-                while ((h2 != h1));
+                while ((current != previous));
             }
             remove {
-                SetDataDrivenSubscriptionPropertiesCompletedEventHandler h2 = this.SetDataDrivenSubscriptionPropertiesCompletedEvent;
-                SetDataDrivenSubscriptionPropertiesCompletedEventHandler h1;
+                SetDataDrivenSubscriptionPropertiesCompletedEventHandler current = this.SetDataDrivenSubscriptionPropertiesCompletedEvent;
+                SetDataDrivenSubscriptionPropertiesCompletedEventHandler previous;
                 do {
-                    h1 = h2;
-                    SetDataDrivenSubscriptionPropertiesCompletedEventHandler h3 = ((SetDataDrivenSubscriptionPropertiesCompletedEventHandler)(System.Delegate.Remove(h1, value)));
-                    h2 = System.Threading.Interlocked.CompareExchange(ref this.SetDataDrivenSubscriptionPropertiesCompletedEvent, h3, h1);
+                    previous = current;
+                    SetDataDrivenSubscriptionPropertiesCompletedEventHandler updated = ((SetDataDrivenSubscriptionPropertiesCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SetDataDrivenSubscriptionPropertiesCompletedEvent, updated, previous);
                 }
-                while ((h2 != h1));
+                while ((current != previous));
             }
         }
         
         public event GetDataDrivenSubscriptionPropertiesCompletedEventHandler GetDataDrivenSubscriptionPropertiesCompleted {
             add {
-                GetDataDrivenSubscriptionPropertiesCompletedEventHandler h2 = this.GetDataDrivenSubscriptionPropertiesCompletedEvent;
-                GetDataDrivenSubscriptionPropertiesCompletedEventHandler h1;
+                GetDataDrivenSubscriptionPropertiesCompletedEventHandler current = this.GetDataDrivenSubscriptionPropertiesCompletedEvent;
+                GetDataDrivenSubscriptionPropertiesCompletedEventHandler previous;
                 do {
-                    h1 = h2;
-                    GetDataDrivenSubscriptionPropertiesCompletedEventHandler h3 = ((GetDataDrivenSubscriptionPropertiesCompletedEventHandler)(System.Delegate.Combine(h1, value)));
-                    h2 = System.Threading.Interlocked.CompareExchange(ref this.GetDataDrivenSubscriptionPropertiesCompletedEvent, h3, h1);
+                    previous = current;
+                    GetDataDrivenSubscriptionPropertiesCompletedEventHandler updated = ((GetDataDrivenSubscriptionPropertiesCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetDataDrivenSubscriptionPropertiesCompletedEvent, updated, previous);
                 }
-                while ((h2 != h1));
+                while ((current != previous));
             }
             remove {
-                GetDataDrivenSubscriptionPropertiesCompletedEventHandler h2 = this.GetDataDrivenSubscriptionPropertiesCompletedEvent;
-                GetDataDrivenSubscriptionPropertiesCompletedEventHandler h1;
+                GetDataDrivenSubscriptionPropertiesCompletedEventHandler current = this.GetDataDrivenSubscriptionPropertiesCompletedEvent;
+                GetDataDrivenSubscriptionPropertiesCompletedEventHandler previous;
                 do {
-                    h1 = h2;
-                    GetDataDrivenSubscriptionPropertiesCompletedEventHandler h3 = ((GetDataDrivenSubscriptionPropertiesCompletedEventHandler)(System.Delegate.Remove(h1, value)));
-                    h2 = System.Threading.Interlocked.CompareExchange(ref this.GetDataDrivenSubscriptionPropertiesCompletedEvent, h3, h1);
+                    previous = current;
+                    GetDataDrivenSubscriptionPropertiesCompletedEventHandler updated = ((GetDataDrivenSubscriptionPropertiesCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetDataDrivenSubscriptionPropertiesCompletedEvent, updated, previous);
                 }
-                while ((h2 != h1));
+                while ((current != previous));
             }
         }
         
         public event DeleteSubscriptionCompletedEventHandler DeleteSubscriptionCompleted {
             add {
-                DeleteSubscriptionCompletedEventHandler h2 = this.DeleteSubscriptionCompletedEvent;
-                DeleteSubscriptionCompletedEventHandler h1;
+                DeleteSubscriptionCompletedEventHandler current = this.DeleteSubscriptionCompletedEvent;
+                DeleteSubscriptionCompletedEventHandler previous;
                 do {
-                    h1 = h2;
-                    DeleteSubscriptionCompletedEventHandler h3 = ((DeleteSubscriptionCompletedEventHandler)(System.Delegate.Combine(h1, value)));
-                    h2 = System.Threading.Interlocked.CompareExchange(ref this.DeleteSubscriptionCompletedEvent, h3, h1);
+                    previous = current;
+                    DeleteSubscriptionCompletedEventHandler updated = ((DeleteSubscriptionCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.DeleteSubscriptionCompletedEvent, updated, previous);
                 }
-                while ((h2 != h1));
+                while ((current != previous));
             }
             remove {
-                DeleteSubscriptionCompletedEventHandler h2 = this.DeleteSubscriptionCompletedEvent;
-                DeleteSubscriptionCompletedEventHandler h1;
+                DeleteSubscriptionCompletedEventHandler current = this.DeleteSubscriptionCompletedEvent;
+                DeleteSubscriptionCompletedEventHandler previous;
                 do {
-                    h1 = h2;
-                    DeleteSubscriptionCompletedEventHandler h3 = ((DeleteSubscriptionCompletedEventHandler)(System.Delegate.Remove(h1, value)));
-                    h2 = System.Threading.Interlocked.CompareExchange(ref this.DeleteSubscriptionCompletedEvent, h3, h1);
+                    previous = current;
+                    DeleteSubscriptionCompletedEventHandler updated = ((DeleteSubscriptionCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.DeleteSubscriptionCompletedEvent, updated, previous);
                 }
-                while ((h2 != h1));
+                while ((current != previous));
             }
         }
         
         public event CreateSubscriptionCompletedEventHandler CreateSubscriptionCompleted {
             add {
-                CreateSubscriptionCompletedEventHandler h2 = this.CreateSubscriptionCompletedEvent;
-                CreateSubscriptionCompletedEventHandler h1;
+                CreateSubscriptionCompletedEventHandler current = this.CreateSubscriptionCompletedEvent;
+                CreateSubscriptionCompletedEventHandler previous;
                 do {
-                    h1 = h2;
-                    CreateSubscriptionCompletedEventHandler h3 = ((CreateSubscriptionCompletedEventHandler)(System.Delegate.Combine(h1, value)));
-                    h2 = System.Threading.Interlocked.CompareExchange(ref this.CreateSubscriptionCompletedEvent, h3, h1);
+                    previous = current;
+                    CreateSubscriptionCompletedEventHandler updated = ((CreateSubscriptionCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.CreateSubscriptionCompletedEvent, updated, previous);
                 }
-                while ((h2 != h1));
+                while ((current != previous));
             }
             remove {
-                CreateSubscriptionCompletedEventHandler h2 = this.CreateSubscriptionCompletedEvent;
-                CreateSubscriptionCompletedEventHandler h1;
+                CreateSubscriptionCompletedEventHandler current = this.CreateSubscriptionCompletedEvent;
+                CreateSubscriptionCompletedEventHandler previous;
                 do {
-                    h1 = h2;
-                    CreateSubscriptionCompletedEventHandler h3 = ((CreateSubscriptionCompletedEventHandler)(System.Delegate.Remove(h1, value)));
-                    h2 = System.Threading.Interlocked.CompareExchange(ref this.CreateSubscriptionCompletedEvent, h3, h1);
+                    previous = current;
+                    CreateSubscriptionCompletedEventHandler updated = ((CreateSubscriptionCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.CreateSubscriptionCompletedEvent, updated, previous);
                 }
-                while ((h2 != h1));
+                while ((current != previous));
             }
         }
         
         public event CreateDataDrivenSubscriptionCompletedEventHandler CreateDataDrivenSubscriptionCompleted {
             add {
-                CreateDataDrivenSubscriptionCompletedEventHandler h2 = this.CreateDataDrivenSubscriptionCompletedEvent;
-                CreateDataDrivenSubscriptionCompletedEventHandler h1;
+                CreateDataDrivenSubscriptionCompletedEventHandler current = this.CreateDataDrivenSubscriptionCompletedEvent;
+                CreateDataDrivenSubscriptionCompletedEventHandler previous;
                 do {
-                    h1 = h2;
-                    CreateDataDrivenSubscriptionCompletedEventHandler h3 = ((CreateDataDrivenSubscriptionCompletedEventHandler)(System.Delegate.Combine(h1, value)));
-                    h2 = System.Threading.Interlocked.CompareExchange(ref this.CreateDataDrivenSubscriptionCompletedEvent, h3, h1);
+                    previous = current;
+                    CreateDataDrivenSubscriptionCompletedEventHandler updated = ((CreateDataDrivenSubscriptionCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.CreateDataDrivenSubscriptionCompletedEvent, updated, previous);
                 }
-                while ((h2 != h1));
+                while ((current != previous));
             }
             remove {
-                CreateDataDrivenSubscriptionCompletedEventHandler h2 = this.CreateDataDrivenSubscriptionCompletedEvent;
-                CreateDataDrivenSubscriptionCompletedEventHandler h1;
+                CreateDataDrivenSubscriptionCompletedEventHandler current = this.CreateDataDrivenSubscriptionCompletedEvent;
+                CreateDataDrivenSubscriptionCompletedEventHandler previous;
                 do {
-                    h1 = h2;
-                    CreateDataDrivenSubscriptionCompletedEventHandler h3 = ((CreateDataDrivenSubscriptionCompletedEventHandler)(System.Delegate.Remove(h1, value)));
-                    h2 = System.Threading.Interlocked.CompareExchange(ref this.CreateDataDrivenSubscriptionCompletedEvent, h3, h1);
+                    previous = current;
+                    CreateDataDrivenSubscriptionCompletedEventHandler updated = ((CreateDataDrivenSubscriptionCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.CreateDataDrivenSubscriptionCompletedEvent, updated, previous);
                 }
-                while ((h2 != h1));
+                while ((current != previous));
             }
         }
         
         public event GetExtensionSettingsCompletedEventHandler GetExtensionSettingsCompleted {
             add {
-                GetExtensionSettingsCompletedEventHandler h2 = this.GetExtensionSettingsCompletedEvent;
-                GetExtensionSettingsCompletedEventHandler h1;
+                GetExtensionSettingsCompletedEventHandler current = this.GetExtensionSettingsCompletedEvent;
+                GetExtensionSettingsCompletedEventHandler previous;
                 do {
-                    h1 = h2;
-                    GetExtensionSettingsCompletedEventHandler h3 = ((GetExtensionSettingsCompletedEventHandler)(System.Delegate.Combine(h1, value)));
-                    h2 = System.Threading.Interlocked.CompareExchange(ref this.GetExtensionSettingsCompletedEvent, h3, h1);
+                    previous = current;
+                    GetExtensionSettingsCompletedEventHandler updated = ((GetExtensionSettingsCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetExtensionSettingsCompletedEvent, updated, previous);
                 }
-                while ((h2 != h1));
+                while ((current != previous));
             }
             remove {
-                GetExtensionSettingsCompletedEventHandler h2 = this.GetExtensionSettingsCompletedEvent;
-                GetExtensionSettingsCompletedEventHandler h1;
+                GetExtensionSettingsCompletedEventHandler current = this.GetExtensionSettingsCompletedEvent;
+                GetExtensionSettingsCompletedEventHandler previous;
                 do {
-                    h1 = h2;
-                    GetExtensionSettingsCompletedEventHandler h3 = ((GetExtensionSettingsCompletedEventHandler)(System.Delegate.Remove(h1, value)));
-                    h2 = System.Threading.Interlocked.CompareExchange(ref this.GetExtensionSettingsCompletedEvent, h3, h1);
+                    previous = current;
+                    GetExtensionSettingsCompletedEventHandler updated = ((GetExtensionSettingsCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetExtensionSettingsCompletedEvent, updated, previous);
                 }
-                while ((h2 != h1));
+                while ((current != previous));
             }
         }
         
         public event ValidateExtensionSettingsCompletedEventHandler ValidateExtensionSettingsCompleted {
             add {
-                ValidateExtensionSettingsCompletedEventHandler h2 = this.ValidateExtensionSettingsCompletedEvent;
-                ValidateExtensionSettingsCompletedEventHandler h1;
+                ValidateExtensionSettingsCompletedEventHandler current = this.ValidateExtensionSettingsCompletedEvent;
+                ValidateExtensionSettingsCompletedEventHandler previous;
                 do {
-                    h1 = h2;
-                    ValidateExtensionSettingsCompletedEventHandler h3 = ((ValidateExtensionSettingsCompletedEventHandler)(System.Delegate.Combine(h1, value)));
-                    h2 = System.Threading.Interlocked.CompareExchange(ref this.ValidateExtensionSettingsCompletedEvent, h3, h1);
+                    previous = current;
+                    ValidateExtensionSettingsCompletedEventHandler updated = ((ValidateExtensionSettingsCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ValidateExtensionSettingsCompletedEvent, updated, previous);
                 }
-                while ((h2 != h1));
+                while ((current != previous));
             }
             remove {
-                ValidateExtensionSettingsCompletedEventHandler h2 = this.ValidateExtensionSettingsCompletedEvent;
-                ValidateExtensionSettingsCompletedEventHandler h1;
+                ValidateExtensionSettingsCompletedEventHandler current = this.ValidateExtensionSettingsCompletedEvent;
+                ValidateExtensionSettingsCompletedEventHandler previous;
                 do {
-                    h1 = h2;
-                    ValidateExtensionSettingsCompletedEventHandler h3 = ((ValidateExtensionSettingsCompletedEventHandler)(System.Delegate.Remove(h1, value)));
-                    h2 = System.Threading.Interlocked.CompareExchange(ref this.ValidateExtensionSettingsCompletedEvent, h3, h1);
+                    previous = current;
+                    ValidateExtensionSettingsCompletedEventHandler updated = ((ValidateExtensionSettingsCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ValidateExtensionSettingsCompletedEvent, updated, previous);
                 }
-                while ((h2 != h1));
+                while ((current != previous));
             }
         }
         
         public event ListSubscriptionsCompletedEventHandler ListSubscriptionsCompleted {
             add {
-                ListSubscriptionsCompletedEventHandler h2 = this.ListSubscriptionsCompletedEvent;
-                ListSubscriptionsCompletedEventHandler h1;
+                ListSubscriptionsCompletedEventHandler current = this.ListSubscriptionsCompletedEvent;
+                ListSubscriptionsCompletedEventHandler previous;
                 do {
-                    h1 = h2;
-                    ListSubscriptionsCompletedEventHandler h3 = ((ListSubscriptionsCompletedEventHandler)(System.Delegate.Combine(h1, value)));
-                    h2 = System.Threading.Interlocked.CompareExchange(ref this.ListSubscriptionsCompletedEvent, h3, h1);
+                    previous = current;
+                    ListSubscriptionsCompletedEventHandler updated = ((ListSubscriptionsCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ListSubscriptionsCompletedEvent, updated, previous);
                 }
-                while ((h2 != h1));
+                while ((current != previous));
             }
             remove {
-                ListSubscriptionsCompletedEventHandler h2 = this.ListSubscriptionsCompletedEvent;
-                ListSubscriptionsCompletedEventHandler h1;
+                ListSubscriptionsCompletedEventHandler current = this.ListSubscriptionsCompletedEvent;
+                ListSubscriptionsCompletedEventHandler previous;
                 do {
-                    h1 = h2;
-                    ListSubscriptionsCompletedEventHandler h3 = ((ListSubscriptionsCompletedEventHandler)(System.Delegate.Remove(h1, value)));
-                    h2 = System.Threading.Interlocked.CompareExchange(ref this.ListSubscriptionsCompletedEvent, h3, h1);
+                    previous = current;
+                    ListSubscriptionsCompletedEventHandler updated = ((ListSubscriptionsCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ListSubscriptionsCompletedEvent, updated, previous);
                 }
-                while ((h2 != h1));
+                while ((current != previous));
             }
         }
         
         public event ListMySubscriptionsCompletedEventHandler ListMySubscriptionsCompleted {
             add {
-                ListMySubscriptionsCompletedEventHandler h2 = this.ListMySubscriptionsCompletedEvent;
-                ListMySubscriptionsCompletedEventHandler h1;
+                ListMySubscriptionsCompletedEventHandler current = this.ListMySubscriptionsCompletedEvent;
+                ListMySubscriptionsCompletedEventHandler previous;
                 do {
-                    h1 = h2;
-                    ListMySubscriptionsCompletedEventHandler h3 = ((ListMySubscriptionsCompletedEventHandler)(System.Delegate.Combine(h1, value)));
-                    h2 = System.Threading.Interlocked.CompareExchange(ref this.ListMySubscriptionsCompletedEvent, h3, h1);
+                    previous = current;
+                    ListMySubscriptionsCompletedEventHandler updated = ((ListMySubscriptionsCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ListMySubscriptionsCompletedEvent, updated, previous);
                 }
-                while ((h2 != h1));
+                while ((current != previous));
             }
             remove {
-                ListMySubscriptionsCompletedEventHandler h2 = this.ListMySubscriptionsCompletedEvent;
-                ListMySubscriptionsCompletedEventHandler h1;
+                ListMySubscriptionsCompletedEventHandler current = this.ListMySubscriptionsCompletedEvent;
+                ListMySubscriptionsCompletedEventHandler previous;
                 do {
-                    h1 = h2;
-                    ListMySubscriptionsCompletedEventHandler h3 = ((ListMySubscriptionsCompletedEventHandler)(System.Delegate.Remove(h1, value)));
-                    h2 = System.Threading.Interlocked.CompareExchange(ref this.ListMySubscriptionsCompletedEvent, h3, h1);
+                    previous = current;
+                    ListMySubscriptionsCompletedEventHandler updated = ((ListMySubscriptionsCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ListMySubscriptionsCompletedEvent, updated, previous);
                 }
-                while ((h2 != h1));
+                while ((current != previous));
             }
         }
         
         public event ListSubscriptionsUsingDataSourceCompletedEventHandler ListSubscriptionsUsingDataSourceCompleted {
             add {
-                ListSubscriptionsUsingDataSourceCompletedEventHandler h2 = this.ListSubscriptionsUsingDataSourceCompletedEvent;
-                ListSubscriptionsUsingDataSourceCompletedEventHandler h1;
+                ListSubscriptionsUsingDataSourceCompletedEventHandler current = this.ListSubscriptionsUsingDataSourceCompletedEvent;
+                ListSubscriptionsUsingDataSourceCompletedEventHandler previous;
                 do {
-                    h1 = h2;
-                    ListSubscriptionsUsingDataSourceCompletedEventHandler h3 = ((ListSubscriptionsUsingDataSourceCompletedEventHandler)(System.Delegate.Combine(h1, value)));
-                    h2 = System.Threading.Interlocked.CompareExchange(ref this.ListSubscriptionsUsingDataSourceCompletedEvent, h3, h1);
+                    previous = current;
+                    ListSubscriptionsUsingDataSourceCompletedEventHandler updated = ((ListSubscriptionsUsingDataSourceCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ListSubscriptionsUsingDataSourceCompletedEvent, updated, previous);
                 }
-                while ((h2 != h1));
+                while ((current != previous));
             }
             remove {
-                ListSubscriptionsUsingDataSourceCompletedEventHandler h2 = this.ListSubscriptionsUsingDataSourceCompletedEvent;
-                ListSubscriptionsUsingDataSourceCompletedEventHandler h1;
+                ListSubscriptionsUsingDataSourceCompletedEventHandler current = this.ListSubscriptionsUsingDataSourceCompletedEvent;
+                ListSubscriptionsUsingDataSourceCompletedEventHandler previous;
                 do {
-                    h1 = h2;
-                    ListSubscriptionsUsingDataSourceCompletedEventHandler h3 = ((ListSubscriptionsUsingDataSourceCompletedEventHandler)(System.Delegate.Remove(h1, value)));
-                    h2 = System.Threading.Interlocked.CompareExchange(ref this.ListSubscriptionsUsingDataSourceCompletedEvent, h3, h1);
+                    previous = current;
+                    ListSubscriptionsUsingDataSourceCompletedEventHandler updated = ((ListSubscriptionsUsingDataSourceCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ListSubscriptionsUsingDataSourceCompletedEvent, updated, previous);
                 }
-                while ((h2 != h1));
+                while ((current != previous));
             }
         }
         
         public event ChangeSubscriptionOwnerCompletedEventHandler ChangeSubscriptionOwnerCompleted {
             add {
-                ChangeSubscriptionOwnerCompletedEventHandler h2 = this.ChangeSubscriptionOwnerCompletedEvent;
-                ChangeSubscriptionOwnerCompletedEventHandler h1;
+                ChangeSubscriptionOwnerCompletedEventHandler current = this.ChangeSubscriptionOwnerCompletedEvent;
+                ChangeSubscriptionOwnerCompletedEventHandler previous;
                 do {
-                    h1 = h2;
-                    ChangeSubscriptionOwnerCompletedEventHandler h3 = ((ChangeSubscriptionOwnerCompletedEventHandler)(System.Delegate.Combine(h1, value)));
-                    h2 = System.Threading.Interlocked.CompareExchange(ref this.ChangeSubscriptionOwnerCompletedEvent, h3, h1);
+                    previous = current;
+                    ChangeSubscriptionOwnerCompletedEventHandler updated = ((ChangeSubscriptionOwnerCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ChangeSubscriptionOwnerCompletedEvent, updated, previous);
                 }
-                while ((h2 != h1));
+                while ((current != previous));
             }
             remove {
-                ChangeSubscriptionOwnerCompletedEventHandler h2 = this.ChangeSubscriptionOwnerCompletedEvent;
-                ChangeSubscriptionOwnerCompletedEventHandler h1;
+                ChangeSubscriptionOwnerCompletedEventHandler current = this.ChangeSubscriptionOwnerCompletedEvent;
+                ChangeSubscriptionOwnerCompletedEventHandler previous;
                 do {
-                    h1 = h2;
-                    ChangeSubscriptionOwnerCompletedEventHandler h3 = ((ChangeSubscriptionOwnerCompletedEventHandler)(System.Delegate.Remove(h1, value)));
-                    h2 = System.Threading.Interlocked.CompareExchange(ref this.ChangeSubscriptionOwnerCompletedEvent, h3, h1);
+                    previous = current;
+                    ChangeSubscriptionOwnerCompletedEventHandler updated = ((ChangeSubscriptionOwnerCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.ChangeSubscriptionOwnerCompletedEvent, updated, previous);
                 }
-                while ((h2 != h1));
+                while ((current != previous));
             }
         }
         
         public event CreateDataSourceCompletedEventHandler CreateDataSourceCompleted {
             add {
-                CreateDataSourceCompletedEventHandler h2 = this.CreateDataSourceCompletedEvent;
-                CreateDataSourceCompletedEventHandler h1;
+                CreateDataSourceCompletedEventHandler current = this.CreateDataSourceCompletedEvent;
+                CreateDataSourceCompletedEventHandler previous;
                 do {
-                    h1 = h2;
-                    CreateDataSourceCompletedEventHandler h3 = ((CreateDataSourceCompletedEventHandler)(System.Delegate.Combine(h1, value)));
-                    h2 = System.Threading.Interlocked.CompareExchange(ref this.CreateDataSourceCompletedEvent, h3, h1);
+                    previous = current;
+                    CreateDataSourceCompletedEventHandler updated = ((CreateDataSourceCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.CreateDataSourceCompletedEvent, updated, previous);
                 }
-                while ((h2 != h1));
+                while ((current != previous));
             }
             remove {
-                CreateDataSourceCompletedEventHandler h2 = this.CreateDataSourceCompletedEvent;
-                CreateDataSourceCompletedEventHandler h1;
+                CreateDataSourceCompletedEventHandler current = this.CreateDataSourceCompletedEvent;
+                CreateDataSourceCompletedEventHandler previous;
                 do {
-                    h1 = h2;
-                    CreateDataSourceCompletedEventHandler h3 = ((CreateDataSourceCompletedEventHandler)(System.Delegate.Remove(h1, value)));
-                    h2 = System.Threading.Interlocked.CompareExchange(ref this.CreateDataSourceCompletedEvent, h3, h1);
+                    previous = current;
+                    CreateDataSourceCompletedEventHandler updated = ((CreateDataSourceCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.CreateDataSourceCompletedEvent, updated, previous);
                 }
-                while ((h2 != h1));
+                while ((current != previous));
             }
         }
         
         public event PrepareQueryCompletedEventHandler PrepareQueryCompleted {
             add {
-                PrepareQueryCompletedEventHandler h2 = this.PrepareQueryCompletedEvent;
-                PrepareQueryCompletedEventHandler h1;
+                PrepareQueryCompletedEventHandler current = this.PrepareQueryCompletedEvent;
+                PrepareQueryCompletedEventHandler previous;
                 do {
-                    h1 = h2;
-                    PrepareQueryCompletedEventHandler h3 = ((PrepareQueryCompletedEventHandler)(System.Delegate.Combine(h1, value)));
-                    h2 = System.Threading.Interlocked.CompareExchange(ref this.PrepareQueryCompletedEvent, h3, h1);
+                    previous = current;
+                    PrepareQueryCompletedEventHandler updated = ((PrepareQueryCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.PrepareQueryCompletedEvent, updated, previous);
                 }
-                while ((h2 != h1));
+                while ((current != previous));
             }
             remove {
-                PrepareQueryCompletedEventHandler h2 = this.PrepareQueryCompletedEvent;
-                PrepareQueryCompletedEventHandler h1;
+                PrepareQueryCompletedEventHandler current = this.PrepareQueryCompletedEvent;
+                PrepareQueryCompletedEventHandler previous;
                 do {
-                    h1 = h2;
-                    PrepareQueryCompletedEventHandler h3 = ((PrepareQueryCompletedEventHandler)(System.Delegate.Remove(h1, value)));
-                    h2 = System.Threading.Interlocked.CompareExchange(ref this.PrepareQueryCompletedEvent, h3, h1);
+                    previous = current;
+                    PrepareQueryCompletedEventHandler updated = ((PrepareQueryCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.PrepareQueryCompletedEvent, updated, previous);
                 }
-                while ((h2 != h1));
+                while ((current != previous));
             }
         }
         
         public event EnableDataSourceCompletedEventHandler EnableDataSourceCompleted {
             add {
-                EnableDataSourceCompletedEventHandler h2 = this.EnableDataSourceCompletedEvent;
-                EnableDataSourceCompletedEventHandler h1;
+                EnableDataSourceCompletedEventHandler current = this.EnableDataSourceCompletedEvent;
+                EnableDataSourceCompletedEventHandler previous;
                 do {
-                    h1 = h2;
-                    EnableDataSourceCompletedEventHandler h3 = ((EnableDataSourceCompletedEventHandler)(System.Delegate.Combine(h1, value)));
-                    h2 = System.Threading.Interlocked.CompareExchange(ref this.EnableDataSourceCompletedEvent, h3, h1);
+                    previous = current;
+                    EnableDataSourceCompletedEventHandler updated = ((EnableDataSourceCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.EnableDataSourceCompletedEvent, updated, previous);
                 }
-                while ((h2 != h1));
+                while ((current != previous));
             }
             remove {
-                EnableDataSourceCompletedEventHandler h2 = this.EnableDataSourceCompletedEvent;
-                EnableDataSourceCompletedEventHandler h1;
+                EnableDataSourceCompletedEventHandler current = this.EnableDataSourceCompletedEvent;
+                EnableDataSourceCompletedEventHandler previous;
                 do {
-                    h1 = h2;
-                    EnableDataSourceCompletedEventHandler h3 = ((EnableDataSourceCompletedEventHandler)(System.Delegate.Remove(h1, value)));
-                    h2 = System.Threading.Interlocked.CompareExchange(ref this.EnableDataSourceCompletedEvent, h3, h1);
+                    previous = current;
+                    EnableDataSourceCompletedEventHandler updated = ((EnableDataSourceCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.EnableDataSourceCompletedEvent, updated, previous);
                 }
-                while ((h2 != h1));
+                while ((current != previous));
             }
         }
         
         public event DisableDataSourceCompletedEventHandler DisableDataSourceCompleted {
             add {
-                DisableDataSourceCompletedEventHandler h2 = this.DisableDataSourceCompletedEvent;
-                DisableDataSourceCompletedEventHandler h1;
+                DisableDataSourceCompletedEventHandler current = this.DisableDataSourceCompletedEvent;
+                DisableDataSourceCompletedEventHandler previous;
                 do {
-                    h1 = h2;
-                    DisableDataSourceCompletedEventHandler h3 = ((DisableDataSourceCompletedEventHandler)(System.Delegate.Combine(h1, value)));
-                    h2 = System.Threading.Interlocked.CompareExchange(ref this.DisableDataSourceCompletedEvent, h3, h1);
+                    previous = current;
+                    DisableDataSourceCompletedEventHandler updated = ((DisableDataSourceCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.DisableDataSourceCompletedEvent, updated, previous);
                 }
-                while ((h2 != h1));
+                while ((current != previous));
             }
             remove {
-                DisableDataSourceCompletedEventHandler h2 = this.DisableDataSourceCompletedEvent;
-                DisableDataSourceCompletedEventHandler h1;
+                DisableDataSourceCompletedEventHandler current = this.DisableDataSourceCompletedEvent;
+                DisableDataSourceCompletedEventHandler previous;
                 do {
-                    h1 = h2;
-                    DisableDataSourceCompletedEventHandler h3 = ((DisableDataSourceCompletedEventHandler)(System.Delegate.Remove(h1, value)));
-                    h2 = System.Threading.Interlocked.CompareExchange(ref this.DisableDataSourceCompletedEvent, h3, h1);
+                    previous = current;
+                    DisableDataSourceCompletedEventHandler updated = ((DisableDataSourceCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.DisableDataSourceCompletedEvent, updated, previous);
                 }
-                while ((h2 != h1));
+                while ((current != previous));
             }
         }
         
         public event SetDataSourceContentsCompletedEventHandler SetDataSourceContentsCompleted {
             add {
-                SetDataSourceContentsCompletedEventHandler h2 = this.SetDataSourceContentsCompletedEvent;
-                SetDataSourceContentsCompletedEventHandler h1;
+                SetDataSourceContentsCompletedEventHandler current = this.SetDataSourceContentsCompletedEvent;
+                SetDataSourceContentsCompletedEventHandler previous;
                 do {
-                    h1 = h2;
-                    SetDataSourceContentsCompletedEventHandler h3 = ((SetDataSourceContentsCompletedEventHandler)(System.Delegate.Combine(h1, value)));
-                    h2 = System.Threading.Interlocked.CompareExchange(ref this.SetDataSourceContentsCompletedEvent, h3, h1);
+                    previous = current;
+                    SetDataSourceContentsCompletedEventHandler updated = ((SetDataSourceContentsCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SetDataSourceContentsCompletedEvent, updated, previous);
                 }
-                while ((h2 != h1));
+                while ((current != previous));
             }
             remove {
-                SetDataSourceContentsCompletedEventHandler h2 = this.SetDataSourceContentsCompletedEvent;
-                SetDataSourceContentsCompletedEventHandler h1;
+                SetDataSourceContentsCompletedEventHandler current = this.SetDataSourceContentsCompletedEvent;
+                SetDataSourceContentsCompletedEventHandler previous;
                 do {
-                    h1 = h2;
-                    SetDataSourceContentsCompletedEventHandler h3 = ((SetDataSourceContentsCompletedEventHandler)(System.Delegate.Remove(h1, value)));
-                    h2 = System.Threading.Interlocked.CompareExchange(ref this.SetDataSourceContentsCompletedEvent, h3, h1);
+                    previous = current;
+                    SetDataSourceContentsCompletedEventHandler updated = ((SetDataSourceContentsCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.SetDataSourceContentsCompletedEvent, updated, previous);
                 }
-                while ((h2 != h1));
+                while ((current != previous));
             }
         }
         
         public event GetDataSourceContentsCompletedEventHandler GetDataSourceContentsCompleted {
             add {
-                GetDataSourceContentsCompletedEventHandler h2 = this.GetDataSourceContentsCompletedEvent;
-                GetDataSourceContentsCompletedEventHandler h1;
+                GetDataSourceContentsCompletedEventHandler current = this.GetDataSourceContentsCompletedEvent;
+                GetDataSourceContentsCompletedEventHandler previous;
                 do {
-                    h1 = h2;
-                    GetDataSourceContentsCompletedEventHandler h3 = ((GetDataSourceContentsCompletedEventHandler)(System.Delegate.Combine(h1, value)));
-                    h2 = System.Threading.Interlocked.CompareExchange(ref this.GetDataSourceContentsCompletedEvent, h3, h1);
+                    previous = current;
+                    GetDataSourceContentsCompletedEventHandler updated = ((GetDataSourceContentsCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetDataSourceContentsCompletedEvent, updated, previous);
                 }
-                while ((h2 != h1));
+                while ((current != previous));
             }
             remove {
-                GetDataSourceContentsCompletedEventHandler h2 = this.GetDataSourceContentsCompletedEvent;
-                GetDataSourceContentsCompletedEventHandler h1;
+                GetDataSourceContentsCompletedEventHandler current = this.GetDataSourceContentsCompletedEvent;
+                GetDataSourceContentsCompletedEventHandler previous;
                 do {
-                    h1 = h2;
-                    GetDataSourceContentsCompletedEventHandler h3 = ((GetDataSourceContentsCompletedEventHandler)(System.Delegate.Remove(h1, value)));
-                    h2 = System.Threading.Interlocked.CompareExchange(ref this.GetDataSourceContentsCompletedEvent, h3, h1);
+                    previous = current;
+                    GetDataSourceContentsCompletedEventHandler updated = ((GetDataSourceContentsCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetDataSourceContentsCompletedEvent, updated, previous);
                 }
-                while ((h2 != h1));
+                while ((current != previous));
             }
         }
     }
