@@ -1,8 +1,5 @@
 namespace SSRSExtractor.ssrsWebService {
-    using System.Diagnostics;
-    using System.Web.Services;
     using System.ComponentModel;
-    using System.Xml.Serialization;
 
     
     /// <remarks/>
